@@ -8,7 +8,7 @@ public class characterAnimation : UnityEngine.MonoBehaviour {
         JoystickPos = JoystickScript.position;
         // Both axes must lie within [-0.2, 0.2] for atstand, so (0.1, -0.3) runs. The negated
         // tests also send a NaN axis to run.
-        if (!(JoystickPos.y <= 0.2f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.y >= -0.2f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x <= 0.2f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.2f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("atstand");
+        if (!(JoystickPos.y <= 0.2f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.y >= -0.2f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x <= 0.2f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.2f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else GetComponent<UnityEngine.Animation>().CrossFade("atstand");
     }
     public virtual void Main() {
     }

@@ -8,7 +8,7 @@ public class characterAnimation2D : UnityEngine.MonoBehaviour {
         JoystickPos = JoystickScript.position;
         // Only x counts. Above 0.1 runs, below -0.1 walks however far, and otherwise atstand
         // plays. For example, 0.15 runs, -0.9 walks and 0.05 stands.
-        if (!(JoystickPos.x <= 0.2f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.1f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("walk"); else if (!(JoystickPos.x <= 0.1f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.1f)) ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("walk"); else ((UnityEngine.Component)this).GetComponent<UnityEngine.Animation>().CrossFade("atstand");
+        if (!(JoystickPos.x <= 0.2f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.1f)) GetComponent<UnityEngine.Animation>().CrossFade("walk"); else if (!(JoystickPos.x <= 0.1f)) GetComponent<UnityEngine.Animation>().CrossFade("run"); else if (!(JoystickPos.x >= -0.1f)) GetComponent<UnityEngine.Animation>().CrossFade("walk"); else GetComponent<UnityEngine.Animation>().CrossFade("atstand");
     }
     public virtual void Main() {
     }
